@@ -36,7 +36,7 @@ namespace ExcelExample
             var workSheet = (Excel.Worksheet)workSheets.get_Item(wsName);
 
             // Range of interest as a start point for reading/writing...
-            Excel.Range rngA1 = (Excel.Range)workSheet.get_Range("A1", "A1");
+            Excel.Range rngA1 = workSheet.get_Range("A1", "A1");
             // Value2 writes the raw value without currency or date conversion.
             rngA1.Value2 = @"Hi There";
         }
